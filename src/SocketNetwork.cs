@@ -1,0 +1,188 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+
+namespace LordeVex
+{
+    /// <summary>
+    /// Wraps one TCP connection to a payment host. Either use Proc for a full connect, send,
+    /// receive and close cycle, or call Connect, SendRecv and Close yourself.
+    /// </summary>
+    class SocketNetwork
+    {
+        Socket m_socket;
+        NetworkStream m_stream;
+
+        string m_strIp = "";
+        int m_iPort;
+        int m_iTimeout;
+
+        bool m_bConnected;
+
+        public SocketNetwork()
+        {
+        }
+
+        public SocketNetwork(string strIp, int iPort, int iTimeout = 1000)
+        {
+            m_strIp = strIp;
+            m_iPort = iPort;
+            m_iTimeout = iTimeout;
+        }
+
+        public void SetAddress(string strIp, int iPort, int iTimeout)
+        {
+            m_strIp = strIp;
+            m_iPort = iPort;
+            m_iTimeout = iTimeout;
+        }
+
+        public bool Connect()
+        {
+            try
+            {
+                IPAddress ip = IPAddress.Parse(m_strIp);
+
+                m_socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+
+                IAsyncResult result = m_socket.BeginConnect(new IPEndPoint(ip, m_iPort), null, null);
+
+                // If the connect does not finish within m_iTimeout milliseconds, this returns
+                // false and m_bConnected stays false. Close then skips the socket, so it is left
+                // open.
+                if (result.AsyncWaitHandle.WaitOne(m_iTimeout, true) == false)
+                {
+                    return false;
+                }
+
+                // Send and Receive block for at most this many milliseconds. A timeout throws, and
+                // the catch blocks below turn it into a failed result.
+                m_socket.SendTimeout = m_iTimeout;
+                m_socket.ReceiveTimeout = m_iTimeout;
+
+                m_stream = new NetworkStream(m_socket);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("[ERROR] Socket Connect : " + e.Message);
+                return false;
+            }
+
+            m_bConnected = true;
+
+            return true;
+        }
+
+        public bool Send(string strSend)
+        {
+            if (m_bConnected)
+            {
+                try
+                {
+                    // Encoding.Default is the system ANSI code page, so the host must use the same
+                    // code page.
+                    byte[] buffer = System.Text.Encoding.Default.GetBytes(strSend);
+                    m_socket.Send(buffer);                    
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("[ERROR] Socket Send : " + e.Message);
+                    return false;
+                }
+
+                return true;
+            }
+
+            return false;
+        }
+
+        public string Recv()
+        {
+            // An empty string means an error, a timeout or a closed connection. Callers treat it
+            // as failure.
+            string strRecv = "";
+
+            if (m_bConnected)
+            {
+                try
+                {
+                    byte[] b = new byte[1024];
+                    // One Receive call reads at most 1024 bytes. A longer or split reply comes
+                    // back cut short.
+                    int iRecvLen = m_socket.Receive(b, b.Length, SocketFlags.None);
+                    strRecv = System.Text.Encoding.Default.GetString(b, 0, iRecvLen);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("[ERROR] Socket Recv : " + e.Message);
+                }
+            }
+
+            return strRecv;
+        }
+
+        public bool Close()
+        {
+            if (m_bConnected)
+            {
+                try
+                {
+                    m_stream.Close();
+                    m_socket.Shutdown(SocketShutdown.Both);
+                    m_socket.Close();
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("[ERROR] Socket Close : " + e.Message);
+                    return false;
+                }
+            }
+
+			// The flag is cleared even when there was no connection, so calling Close twice does
+			// no harm.
+			m_bConnected = false;
+            return true;
+        }
+
+        public bool Proc(string strIp, int iPort, string strSend, ref string strRecv, int iTimeout = 1000)
+        {
+            SetAddress(strIp, iPort, iTimeout);
+
+            if (!Connect())
+            {
+                return false;
+            }
+
+            if (!Send(strSend))
+            {
+                return false;
+            }
+            else if ((strRecv = Recv()) == "")
+            {
+                return false;
+            }
+
+            if (!Close())
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        public bool SendRecv(string strSend, ref string strRecv)
+        {
+            if (!Send(strSend))
+            {
+                return false;
+            }
+            else if ((strRecv = Recv()) == "")
+            {
+                return false;
+            }
+
+            return true;
+        }
+        
+    }
+}
