@@ -1,0 +1,63 @@
+using System;
+using System.Configuration;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using MySqlConnector;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LordeVex
+{
+	/// <summary>
+	/// Loads a test's own rows into pm2000_test, opens the form on them and drives its private
+	/// handlers by reflection.
+	/// </summary>
+	static class Helper
+	{
+		public static string Query(string strSql)
+		{
+			using (MySqlConnection conn = new MySqlConnection(ConfigurationManager.ConnectionStrings["PM2000"].ConnectionString))
+			{
+				conn.Open();
+				return Convert.ToString(new MySqlCommand(strSql, conn).ExecuteScalar());
+			}
+		}
+
+		public static LordeVex Open(string strSql)
+		{
+			Query("DELETE FROM goods; DELETE FROM goods_unit; DELETE FROM warehouse; DELETE FROM sale_main; DELETE FROM sale_sub; DELETE FROM appr; " + strSql);
+			LordeVex form = new LordeVex();
+			form.Show();
+			return form;
+		}
+
+		public static void SetRegistry(string strBizNo, string strIp)
+		{
+			RegistryKey regKey = Registry.CurrentUser.CreateSubKey("Software\\Evnotec");
+			regKey.SetValue("bizno", strBizNo);
+			regKey.SetValue("ip", strIp);
+			regKey.Close();
+		}
+
+		public static T Get<T>(this LordeVex form, string strName)
+		{
+			return (T)typeof(LordeVex).GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		public static void Call(this LordeVex form, string strName, EventArgs e = null)
+		{
+			typeof(LordeVex).GetMethod(strName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
+		}
+
+		/// <summary>
+		/// One column of a list, rows joined by ','.
+		/// </summary>
+		public static string Rows(this LordeVex form, string strList, int iCol)
+		{
+			return string.Join(",", form.Get<ListView>(strList).Items.Cast<ListViewItem>().Select(item => item.SubItems[iCol].Text));
+		}
+	}
+}
