@@ -53,6 +53,15 @@ namespace LordeVex
 		}
 
 		/// <summary>
+		/// Shows the tab page, as a click on its tab does, and runs its Enter handler.
+		/// </summary>
+		public static void EnterPage(this LordeVex form, string strPage)
+		{
+			form.Get<TabControl>("tabFunc").SelectedTab = form.Get<TabPage>(strPage);
+			form.Call(strPage + "_Enter");
+		}
+
+		/// <summary>
 		/// One column of a list, rows joined by ','.
 		/// </summary>
 		public static string Rows(this LordeVex form, string strList, int iCol)
