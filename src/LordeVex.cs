@@ -10,6 +10,7 @@ namespace LordeVex
 	{
 		PM2000DB m_dbPm2000;
 		string m_strBizNo = "";
+		TabPage m_pageEntered;
 
 		#region Constructor
 		public LordeVex()
@@ -18,6 +19,9 @@ namespace LordeVex
 			
 			m_dbPm2000 = new PM2000DB();
 			m_dbPm2000.OpenDB();
+
+			foreach (TabPage page in tabFunc.TabPages)
+				page.Leave += delegate { m_pageEntered = null; };
 		}
 		#endregion
 
@@ -38,11 +42,25 @@ namespace LordeVex
 			// Closes the connection opened in the constructor.
 			m_dbPm2000.CloseDB();
 		}
+
+		/// <summary>
+		/// Under Mono a tab page raises Enter again whenever focus moves between two of its
+		/// controls, which would reload the page and drop the selection. Only the first Enter
+		/// after the page's Leave is taken, as under Windows.
+		/// </summary>
+		private bool IsEntered(object sender)
+		{
+			bool bEntered = (sender != null && sender == m_pageEntered);
+			m_pageEntered = sender as TabPage;
+			return bEntered;
+		}
 		#endregion
 
 		#region Events... tabCheckAppr
 		private void pageCheckAppr_Enter(object sender, EventArgs e)
 		{
+			if (IsEntered(sender))
+				return;
 			// This runs each time the tab is entered and resets both dates to today. Changing the
 			// combo index may raise SelectedIndexChanged, which reloads the lists before the
 			// explicit call below.
@@ -193,6 +211,8 @@ namespace LordeVex
 		#region Events... pageMatchItems
 		private void pageMatchItems_Enter(object sender, EventArgs e)
 		{
+			if (IsEntered(sender))
+				return;
 			LoadGoodsList();
 			
 			if (lvGoodsListLeft.Items.Count > 0)
@@ -508,6 +528,8 @@ namespace LordeVex
 		#region Events... tabDeleteItem
 		private void pageDeleteItem_Enter(object sender, EventArgs e)
 		{
+			if (IsEntered(sender))
+				return;
 			LoadUnitList();
 			tbxSearchUnit.Select();
 		}
@@ -610,6 +632,8 @@ namespace LordeVex
 		#region Events... tabNonamed
 		private void pageNonamed_Enter(object sender, EventArgs e)
 		{
+			if (IsEntered(sender))
+				return;
 			LoadNonamedList();
 			lvSaleMainList.Items.Clear();
 			lvSaleSubList.Items.Clear();
