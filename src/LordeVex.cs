@@ -10,6 +10,7 @@ namespace LordeVex
 	{
 		PM2000DB m_dbPm2000;
 		string m_strBizNo = "";
+		string m_strIp = "203.0.113.70";
 		TabPage m_pageEntered;
 
 		#region Constructor
@@ -650,6 +651,7 @@ namespace LordeVex
 				// An empty value turns off every remote name lookup on this tab. If the key is
 				// absent, the value read on an earlier visit is kept.
 				m_strBizNo = Convert.ToString(regKey.GetValue("bizno"));
+				m_strIp = Convert.ToString(regKey.GetValue("ip", m_strIp));
 				if (m_strBizNo.Length != 10)
 				{
 					m_strBizNo = "";
@@ -762,7 +764,7 @@ namespace LordeVex
 			SocketNetwork tcp = new SocketNetwork();
 			// Returns false both when the exchange fails and when the reply carries no name, so
 			// callers handle an unreachable server the same way as an unknown barcode.
-			if (tcp.Proc("203.0.113.70", 15042, strSend, ref strRecv, 1000))
+			if (tcp.Proc(m_strIp, 15042, strSend, ref strRecv, 1000))
 			{
 				string strGoodsName = ExtractGoodsName(strRecv);
 				if (strGoodsName != "")
