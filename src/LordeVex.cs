@@ -352,7 +352,7 @@ namespace LordeVex
 				return;
 			}
 
-			if (lvGoodsListLeft.SelectedItems[0].SubItems[4].Text == lvGoodsListRight.SelectedItems[0].SubItems[4].Text)
+			if (lvGoodsListLeft.SelectedItems[0].SubItems[5].Text == lvGoodsListRight.SelectedItems[0].SubItems[5].Text)
 			{
 				MessageBox.Show("제품코드가 같은 항목끼리는 불가능합니다.", "중복상품관리");
 				return;
@@ -361,9 +361,9 @@ namespace LordeVex
 			string msg;
 			// When more than one product shares the right row's code, all of them are affected, so
 			// an extra confirmation is asked first.
-			if (m_dbPm2000.GetDrugcodeCount(lvGoodsListRight.SelectedItems[0].SubItems[4].Text) > 1)
+			if (m_dbPm2000.GetDrugcodeCount(lvGoodsListRight.SelectedItems[0].SubItems[5].Text) > 1)
 			{
-				msg = lvGoodsListRight.SelectedItems[0].SubItems[4].Text + " 코드로 등록된 상품이 2개이상입니다." +
+				msg = lvGoodsListRight.SelectedItems[0].SubItems[5].Text + " 코드로 등록된 상품이 2개이상입니다." +
 					  "\n본 제품코드로 등록된 상품은 전체 " + lvGoodsListLeft.SelectedItems[0].SubItems[5].Text + " 코드로 치환됩니다." +
 					  "\n진행하시겠습니까?";
 				if (MessageBox.Show(msg, "중복상품관리", MessageBoxButtons.YesNo) == DialogResult.No)

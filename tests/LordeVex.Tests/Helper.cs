@@ -53,6 +53,23 @@ namespace LordeVex
 		}
 
 		/// <summary>
+		/// Calls a handler that shows message boxes, closing each box that opens.
+		/// </summary>
+		public static void CallClosingDialogs(this LordeVex form, string strName)
+		{
+			using (Timer timer = new Timer { Interval = 100 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form dlg in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+						dlg.Close();
+				};
+				timer.Start();
+				form.Call(strName);
+			}
+		}
+
+		/// <summary>
 		/// Shows the tab page, as a click on its tab does, and runs its Enter handler.
 		/// </summary>
 		public static void EnterPage(this LordeVex form, string strPage)

@@ -83,6 +83,19 @@ namespace LordeVex
 		}
 
 		[Fact]
+		public void MergeOfTwoGoodsWithOneProductCodeIsRefused()
+		{
+			using (LordeVex form = Helper.Open(GoodsRows))
+			{
+				form.EnterPage("pageMatchItems");
+				form.Get<ListView>("lvGoodsListLeft").Items[0].Selected = true;
+				form.Get<ListView>("lvGoodsListRight").Items[3].Selected = true;
+				form.CallClosingDialogs("btnToLeft_Click");
+				Assert.Equal("G1:3,G2:5,G'3:1,G2:2", Helper.Query("SELECT GROUP_CONCAT(drugcode, ':', qty ORDER BY serial_no) FROM goods"));
+			}
+		}
+
+		[Fact]
 		public void FailedMergeIsRolledBack()
 		{
 			using (LordeVex form = Helper.Open(GoodsRows))
