@@ -124,10 +124,15 @@ namespace LordeVex
 		#region pageMatchItems
 		public List<GoodsItem> GetGoodsList(bool bOverseas)
 		{
-			return Select(MakeGoodsItem, "SELECT serial_no, name, barcode, drugcode, unit_name, sale_unit, qty, " +
-				"EXISTS (SELECT 1 FROM sale_sub s WHERE s.drugcode = g.drugcode), EXISTS (SELECT 1 FROM warehouse w WHERE w.drugcode = g.drugcode) " +
-				"FROM goods g WHERE @p0 = 0 OR barcode NOT LIKE '880%' ORDER BY name", bOverseas);
+			return Select(MakeGoodsItem, GoodsSelect + "@p0 = 0 OR barcode NOT LIKE '880%' ORDER BY name", bOverseas);
 		}
+
+		/// <summary>
+		/// The goods columns that MakeGoodsItem reads, with the sale and stock receipt flags.
+		/// </summary>
+		const string GoodsSelect = "SELECT serial_no, name, barcode, drugcode, unit_name, sale_unit, qty, " +
+			"EXISTS (SELECT 1 FROM sale_sub s WHERE s.drugcode = g.drugcode), EXISTS (SELECT 1 FROM warehouse w WHERE w.drugcode = g.drugcode) " +
+			"FROM goods g WHERE ";
 
 		static GoodsItem MakeGoodsItem(MySqlDataReader r)
 		{
@@ -140,8 +145,8 @@ namespace LordeVex
 				strUnitName = r.GetString(4),
 				iSaleUnit = r.GetInt32(5),
 				iQty = r.GetInt32(6),
-				bHasSale = r.FieldCount > 7 && r.GetInt32(7) != 0,
-				bHasWarehouse = r.FieldCount > 8 && r.GetInt32(8) != 0
+				bHasSale = r.GetInt32(7) != 0,
+				bHasWarehouse = r.GetInt32(8) != 0
 			};
 		}
 
@@ -232,7 +237,7 @@ namespace LordeVex
 		#region tabNonamed
 		public List<GoodsItem> GetNonamedList()
 		{
-			return Select(MakeGoodsItem, "SELECT serial_no, name, barcode, drugcode, unit_name, sale_unit, qty FROM goods WHERE name = '' ORDER BY serial_no");
+			return Select(MakeGoodsItem, GoodsSelect + "name = '' ORDER BY serial_no");
 		}
 
 		public List<SaleMain> GetSaleMainList(string strDrugcode)
