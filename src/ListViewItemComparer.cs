@@ -31,9 +31,11 @@ namespace LordeVex
         {
             try
             {
-                // Equal numbers fall to the else branch and never return zero, so equal keys still
-                // get an order.
-                if (Convert.ToDecimal(((ListViewItem)x).SubItems[m_iCol].Text) > Convert.ToDecimal(((ListViewItem)y).SubItems[m_iCol].Text))
+                if (Convert.ToDecimal(((ListViewItem)x).SubItems[m_iCol].Text) == Convert.ToDecimal(((ListViewItem)y).SubItems[m_iCol].Text))
+                {
+                    return 0;
+                }
+                else if (Convert.ToDecimal(((ListViewItem)x).SubItems[m_iCol].Text) > Convert.ToDecimal(((ListViewItem)y).SubItems[m_iCol].Text))
                 {
                     return (m_strSort == "ASC" || m_strSort == "asc") ? 1 : -1;
                 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using Microsoft.Win32;
@@ -579,13 +580,15 @@ namespace LordeVex
 				return;
 			}
 
-			// A count of 1 means the code has only its main row, which must not be deleted. Only
-			// the first selected row's code is checked here, while every selected row is deleted
-			// below.
-			if (m_dbPm2000.GetHistoryDrugcodeCount(lvUnitList.SelectedItems[0].SubItems[5].Text) == 1)
+			// Each code keeps its main row: when the selected rows of a code are all of its rows,
+			// nothing is deleted.
+			foreach (ListViewItem item in lvUnitList.SelectedItems)
 			{
-				MessageBox.Show("선택하신 상품은 히스토리가 아닌 메인상품내역입니다.\n삭제가 불가능합니다.", "상품히스토리삭제");
-				return;
+				if (m_dbPm2000.GetHistoryDrugcodeCount(item.SubItems[5].Text) <= lvUnitList.SelectedItems.Cast<ListViewItem>().Count(i => i.SubItems[5].Text == item.SubItems[5].Text))
+				{
+					MessageBox.Show("선택하신 상품은 히스토리가 아닌 메인상품내역입니다.\n삭제가 불가능합니다.", "상품히스토리삭제");
+					return;
+				}
 			}
 
 			foreach (ListViewItem item in lvUnitList.SelectedItems)
@@ -656,6 +659,7 @@ namespace LordeVex
 				{
 					m_strBizNo = "";
 				}
+				regKey.Close();
 			}
 		}
 
@@ -914,6 +918,9 @@ namespace LordeVex
 		/// </summary>
 		private void btnEvnotecNamedApply_Click(object sender, EventArgs e)
 		{
+			if (lvNonamedList.SelectedItems.Count == 0)
+				return;
+
 			lvNonamedList.SelectedItems[0].SubItems[3].Text = tbxEvnotecNamed.Text;
 			lvNonamedList.SelectedItems[0].Checked = true;
 		}

@@ -47,11 +47,11 @@ namespace LordeVex
 
                 IAsyncResult result = m_socket.BeginConnect(new IPEndPoint(ip, m_iPort), null, null);
 
-                // If the connect does not finish within m_iTimeout milliseconds, this returns
-                // false and m_bConnected stays false. Close then skips the socket, so it is left
-                // open.
+                // If the connect does not finish within m_iTimeout milliseconds, the socket is
+                // closed, this returns false and m_bConnected stays false.
                 if (result.AsyncWaitHandle.WaitOne(m_iTimeout, true) == false)
                 {
+                    m_socket.Close();
                     return false;
                 }
 
@@ -65,6 +65,8 @@ namespace LordeVex
             catch (Exception e)
             {
                 Console.WriteLine("[ERROR] Socket Connect : " + e.Message);
+                if (m_socket != null)
+                    m_socket.Close();
                 return false;
             }
 
@@ -107,10 +109,16 @@ namespace LordeVex
                 try
                 {
                     byte[] b = new byte[1024];
-                    // One Receive call reads at most 1024 bytes. A longer or split reply comes
-                    // back cut short.
-                    int iRecvLen = m_socket.Receive(b, b.Length, SocketFlags.None);
-                    strRecv = System.Text.Encoding.Default.GetString(b, 0, iRecvLen);
+                    System.IO.MemoryStream stream = new System.IO.MemoryStream();
+                    int iRecvLen;
+                    // A reply may come in several pieces; they are read until one ends with ETX
+                    // (char 3) or the host closes the connection.
+                    do
+                    {
+                        iRecvLen = m_socket.Receive(b, b.Length, SocketFlags.None);
+                        stream.Write(b, 0, iRecvLen);
+                    } while (iRecvLen > 0 && b[iRecvLen - 1] != 3);
+                    strRecv = System.Text.Encoding.Default.GetString(stream.ToArray());
                 }
                 catch (Exception e)
                 {
@@ -134,6 +142,8 @@ namespace LordeVex
                 catch (Exception e)
                 {
                     Console.WriteLine("[ERROR] Socket Close : " + e.Message);
+                    m_socket.Close();
+                    m_bConnected = false;
                     return false;
                 }
             }
@@ -155,10 +165,12 @@ namespace LordeVex
 
             if (!Send(strSend))
             {
+                Close();
                 return false;
             }
             else if ((strRecv = Recv()) == "")
             {
+                Close();
                 return false;
             }
 

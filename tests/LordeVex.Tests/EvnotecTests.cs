@@ -1,3 +1,8 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,6 +51,9 @@ namespace LordeVex
 				form.Call("btnEvnotecNamedApply_Click");
 				Assert.Equal("비타민C 1000", item.SubItems[3].Text);
 				Assert.True(item.Checked);
+
+				item.Selected = false;
+				form.Call("btnEvnotecNamedApply_Click");
 			}
 		}
 
@@ -58,6 +66,37 @@ namespace LordeVex
 				Assert.Equal("N2", form.Rows("lvNonamedList", 5));
 				Assert.Equal("N1:비타민C 1000,N2:,N3:비타민C 1000", Helper.Query("SELECT GROUP_CONCAT(drugcode, ':', name ORDER BY serial_no) FROM goods"));
 			}
+		}
+
+		[Fact]
+		public void AReplyInTwoPiecesIsReadWhole()
+		{
+			TcpListener listener = new TcpListener(IPAddress.Parse("127.0.0.2"), 15042);
+			listener.Start();
+			Task server = Task.Run(() =>
+			{
+				using (TcpClient client = listener.AcceptTcpClient())
+				{
+					NetworkStream stream = client.GetStream();
+					stream.Read(new byte[1024], 0, 1024);
+					foreach (string strPiece in new[] { "\u0002XX000052CRE8351234567890", "0000\u001c8801234567890\u001c\u001c감기약\u001c\u0003" })
+					{
+						byte[] buffer = Encoding.Default.GetBytes(strPiece);
+						stream.Write(buffer, 0, buffer.Length);
+						Thread.Sleep(200);
+					}
+				}
+			});
+			Helper.SetRegistry("1234567890", "127.0.0.2");
+			using (LordeVex form = Helper.Open(""))
+			{
+				form.EnterPage("pageNonamed");
+				string strName = "";
+				Assert.True(form.CheckEvnotecDB("8801234567890", ref strName));
+				Assert.Equal("감기약", strName);
+			}
+			server.Wait();
+			listener.Stop();
 		}
 
 		[Fact]

@@ -53,20 +53,25 @@ namespace LordeVex
 		}
 
 		/// <summary>
-		/// Calls a handler that shows message boxes, closing each box that opens.
+		/// Calls a handler that shows message boxes, closing each box that opens, and gives their count.
 		/// </summary>
-		public static void CallClosingDialogs(this LordeVex form, string strName)
+		public static int CallClosingDialogs(this LordeVex form, string strName)
 		{
+			int iClosed = 0;
 			using (Timer timer = new Timer { Interval = 100 })
 			{
 				timer.Tick += delegate
 				{
-					foreach (Form dlg in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+					foreach (Form dlg in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList())
+					{
 						dlg.Close();
+						iClosed++;
+					}
 				};
 				timer.Start();
 				form.Call(strName);
 			}
+			return iClosed;
 		}
 
 		/// <summary>

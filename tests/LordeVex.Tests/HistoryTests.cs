@@ -15,7 +15,15 @@ namespace LordeVex
 				Assert.Equal("3,2,1", form.Rows("lvUnitList", 0));
 				Assert.Equal("2026-01-01,2026-06-01,2026-06-01", form.Rows("lvUnitList", 2));
 
-				form.Get<ListView>("lvUnitList").Items[1].Selected = true;
+				ListView lvUnit = form.Get<ListView>("lvUnitList");
+				lvUnit.Items[1].Selected = lvUnit.Items[2].Selected = true;
+				form.CallClosingDialogs("btnDeleteUnit_Click");
+				lvUnit.Items[2].Selected = false;
+				lvUnit.Items[0].Selected = true;
+				form.CallClosingDialogs("btnDeleteUnit_Click");
+				Assert.Equal("3,2,1", form.Rows("lvUnitList", 0));
+
+				lvUnit.Items[0].Selected = false;
 				form.Call("btnDeleteUnit_Click");
 				Assert.Equal("3,1", form.Rows("lvUnitList", 0));
 			}

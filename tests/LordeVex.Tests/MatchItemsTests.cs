@@ -96,6 +96,19 @@ namespace LordeVex
 		}
 
 		[Fact]
+		public void MergeOfAProductCodeThatTwoGoodsShareIsConfirmedTwice()
+		{
+			using (LordeVex form = Helper.Open(GoodsRows))
+			{
+				form.EnterPage("pageMatchItems");
+				form.Get<ListView>("lvGoodsListLeft").Items[1].Selected = true;
+				form.Get<ListView>("lvGoodsListRight").Items[0].Selected = true;
+				Assert.Equal(2, form.CallClosingDialogs("btnToLeft_Click"));
+				Assert.Equal("G1:8,G'3:1", Helper.Query("SELECT GROUP_CONCAT(drugcode, ':', qty ORDER BY serial_no) FROM goods"));
+			}
+		}
+
+		[Fact]
 		public void FailedMergeIsRolledBack()
 		{
 			using (LordeVex form = Helper.Open(GoodsRows))
