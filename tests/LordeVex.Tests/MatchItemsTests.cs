@@ -83,7 +83,7 @@ namespace LordeVex
 		}
 
 		[Fact]
-		public void MergeOfTwoGoodsWithOneProductCodeIsRefused()
+		public void MergeOfOneProductCodeIsRefusedAndOfASharedOneConfirmedTwice()
 		{
 			using (LordeVex form = Helper.Open(GoodsRows))
 			{
@@ -92,15 +92,7 @@ namespace LordeVex
 				form.Get<ListView>("lvGoodsListRight").Items[3].Selected = true;
 				form.CallClosingDialogs("btnToLeft_Click");
 				Assert.Equal("G1:3,G2:5,G'3:1,G2:2", Helper.Query("SELECT GROUP_CONCAT(drugcode, ':', qty ORDER BY serial_no) FROM goods"));
-			}
-		}
 
-		[Fact]
-		public void MergeOfAProductCodeThatTwoGoodsShareIsConfirmedTwice()
-		{
-			using (LordeVex form = Helper.Open(GoodsRows))
-			{
-				form.EnterPage("pageMatchItems");
 				form.Get<ListView>("lvGoodsListLeft").Items[1].Selected = true;
 				form.Get<ListView>("lvGoodsListRight").Items[0].Selected = true;
 				Assert.Equal(2, form.CallClosingDialogs("btnToLeft_Click"));
