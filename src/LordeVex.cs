@@ -73,26 +73,22 @@ namespace LordeVex
 
 		private void btnBeginDateLeft_Click(object sender, EventArgs e)
 		{
-			DateTime date = dateBegin.Value.AddDays(-1);
-			dateBegin.Value = date;
+			dateBegin.Value = dateBegin.Value.AddDays(-1);
 		}
 		
 		private void btnBeginDateRight_Click(object sender, EventArgs e)
 		{
-			DateTime date = dateBegin.Value.AddDays(+1);
-			dateBegin.Value = date;
+			dateBegin.Value = dateBegin.Value.AddDays(+1);
 		}
 
 		private void btnEndDateLeft_Click(object sender, EventArgs e)
 		{
-			DateTime date = dateEnd.Value.AddDays(-1);
-			dateEnd.Value = date;
+			dateEnd.Value = dateEnd.Value.AddDays(-1);
 		}
 		
 		private void btnEndDateRight_Click(object sender, EventArgs e)
 		{
-			DateTime date = dateEnd.Value.AddDays(+1);
-			dateEnd.Value = date;
+			dateEnd.Value = dateEnd.Value.AddDays(+1);
 		}
 
 		private void cbxApprType_SelectedIndexChanged(object sender, EventArgs e)
@@ -729,7 +725,7 @@ namespace LordeVex
 			lvSaleMainList.Items.Clear();
 			foreach (SaleMain item in arrSaleMain)
 			{
-				lvSaleMainList.Items.Add(new ListViewItem(new string[] { item.strOrderNo.ToString(), (arrSaleMain.IndexOf(item) + 1).ToString(), item.strDate,
+				lvSaleMainList.Items.Add(new ListViewItem(new string[] { item.strOrderNo, (arrSaleMain.IndexOf(item) + 1).ToString(), item.strDate,
 					item.strSeller, item.strCustomer, item.strEtc, item.strOtc, item.strTotal }));
 			}
 
@@ -859,7 +855,7 @@ namespace LordeVex
 			lvSaleSubList.Items.Clear();
 			foreach (SaleSub item in arrSaleSub)
 			{
-				lvSaleSubList.Items.Add(new ListViewItem(new string[] { item.strOrderNo.ToString(), (arrSaleSub.IndexOf(item) + 1).ToString(), item.strName,
+				lvSaleSubList.Items.Add(new ListViewItem(new string[] { item.strOrderNo, (arrSaleSub.IndexOf(item) + 1).ToString(), item.strName,
 					item.strUnitName, item.iSaleUnit.ToString(), item.iQty.ToString(), item.strPrice, item.strAmt }));
 			}			
 		}
